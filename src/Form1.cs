@@ -1,4 +1,3 @@
-using StudioLive.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

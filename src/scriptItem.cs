@@ -1,0 +1,11 @@
+namespace StudioLive
+{
+    /// <summary>
+    /// One line of the script file: command?option,option
+    /// </summary>
+    public class scriptItem
+    {
+        public string command;
+        public string[] options;
+    }
+}
