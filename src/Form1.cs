@@ -29,6 +29,11 @@ namespace StudioLive
             
             InitializeComponent();
 
+            foreach (AxWMPLib.AxWindowsMediaPlayer player in allMediaPlayers())
+            {
+                player.PlayStateChange += mediaPlayer_PlayStateChange;
+            }
+
             logText("Starting StudioLive...");
             logText("Loading settings...");
             loadSettings();
@@ -490,6 +495,17 @@ namespace StudioLive
         }
 
         /// <summary>
+        /// Runs the script item that a proceed option waits for when a medium ends.
+        /// </summary>
+        private void mediaPlayer_PlayStateChange(object sender, AxWMPLib._WMPOCXEvents_PlayStateChangeEvent e)
+        {
+            if (e.newState == (int)WMPLib.WMPPlayState.wmppsMediaEnded && vars.goToScriptNumber != 0)
+            {
+                proceedMedia();
+            }
+        }
+
+        /// <summary>
         /// Displays the media player that is still playing something.
         /// </summary>
         public void showCurrentMediaControl()
@@ -750,7 +766,7 @@ namespace StudioLive
 
         private void liveLoadMusicButton_Click(object sender, EventArgs e)
         {
-            loadVideo(liveMusicSourceTextBox.Text, false, false, false);
+            loadVideo(liveMusicSourceTextBox.Text, false, false, true);
             liveMusicSourceTextBox.Text = "";
         }
         #endregion
