@@ -135,8 +135,8 @@ namespace StudioLive
         public string startServer()
         {
             serverThread = new Thread(serverRunner);
-            serverThread.Start();
             vars.serverState = true;
+            serverThread.Start();
             return "Server started";
         }
 
@@ -182,6 +182,7 @@ namespace StudioLive
 
                     if (context.Request.Url.ToString().Contains("favicon.ico"))
                     {
+                        context.Response.Close();
                         continue;
                     }
 
@@ -189,10 +190,10 @@ namespace StudioLive
                     //http://[yourIP]:[port]/?[command]?[options{while in a list, the options are split by ,}]
                     char[] sep = { '?' };
                     string[] split = context.Request.Url.ToString().Split(sep);
-                    string command = split[1];
+                    string command = split.Length > 1 ? split[1] : "";
 
                     char[] sep2 = { ',' };
-                    string[] options = split[2].Split(sep2);
+                    string[] options = (split.Length > 2 ? split[2] : "").Split(sep2);
 
                     string msg = "";
 
@@ -228,6 +229,7 @@ namespace StudioLive
             {
                 saveLogText(ex.ToString());
             }
+            vars.serverState = false;
         }
 
         /// <summary>
@@ -238,10 +240,17 @@ namespace StudioLive
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((EventHandler)delegate
-                    {
-                        logText(text);
-                    });
+                try
+                {
+                    this.Invoke((EventHandler)delegate
+                        {
+                            logText(text);
+                        });
+                }
+                catch (InvalidOperationException)
+                {
+                    //The manage panel closed while the server thread was ending: nothing is left to log to.
+                }
             }
             else
             {

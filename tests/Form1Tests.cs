@@ -139,6 +139,7 @@ namespace StudioLive.Tests
             StringAssert.Contains("is set.", reply);
             Assert.AreEqual(Color.FromArgb(255, 0, 0), show.colorPlayer1.BackColor);
             assertOnlyVisible(show.colorPlayer1);
+            StringAssert.Contains("Server started", httpGet("http://127.0.0.1:8091/"));
             StringAssert.StartsWith("<table><tr onclick='executeCommand(\"scriptID\", \"0\")'><td>0</td><td>runVideo</td><td> a.mp4, autostart, proceed, 2</td>", httpGet("http://localhost:8091/?getScriptHTML?"));
 
             click(form, "stopButton");
