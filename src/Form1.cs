@@ -792,7 +792,7 @@ namespace StudioLive
                 
                 while ((line = file.ReadLine()) != null)
                 {
-                    if (line.StartsWith("#"))
+                    if (line.StartsWith("#") || line.Trim() == "")
                     {
                         continue;
                     }
@@ -806,11 +806,12 @@ namespace StudioLive
                     string[] split = script.Split(sep);
                     scriptItem item = new scriptItem();
                     item.command = split[0];
+                    string optionText = split.Length > 1 ? split[1] : "";
 
-                    liveScriptListBox.Items.Add(scriptElements.Count() + " : " + item.command + " - " + split[1]);
+                    liveScriptListBox.Items.Add(scriptElements.Count() + " : " + item.command + " - " + optionText);
 
                     char[] sep2 = { ',' };
-                    item.options = split[1].Split(sep2);
+                    item.options = optionText.Split(sep2);
 
                     scriptElements.Add(item);
                 }

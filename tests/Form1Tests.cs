@@ -123,7 +123,9 @@ namespace StudioLive.Tests
             {
                 StringAssert.Contains(setting, log);
             }
-            Assert.AreEqual(4, field<ListBox>(form, "liveScriptListBox").Items.Count);
+            ListBox script = field<ListBox>(form, "liveScriptListBox");
+            Assert.AreEqual(5, script.Items.Count);
+            Assert.AreEqual("4 : runWhite - ", script.Items[4]);
         }
 
         [Test]
@@ -330,7 +332,7 @@ namespace StudioLive.Tests
             run("scriptID", "1");
             Assert.AreEqual("1", run("returnCurrentScriptID"));
             click(form, "liveScriptReloadButton");
-            Assert.AreEqual(4, field<ListBox>(form, "liveScriptListBox").Items.Count);
+            Assert.AreEqual(5, field<ListBox>(form, "liveScriptListBox").Items.Count);
         }
 
         [Test]
@@ -400,10 +402,10 @@ namespace StudioLive.Tests
 
                 field<TabControl>(form, "tabControl1").SelectedIndex = 2;
                 click(form, "liveScriptReloadButton");
-                Assert.AreEqual(6, field<ListBox>(form, "liveScriptListBox").Items.Count);
-                run("scriptID", "4");
-                Assert.AreEqual(Path.Combine(assets, "photo.jpg"), show.photoPlayer1.ImageLocation);
+                Assert.AreEqual(7, field<ListBox>(form, "liveScriptListBox").Items.Count);
                 run("scriptID", "5");
+                Assert.AreEqual(Path.Combine(assets, "photo.jpg"), show.photoPlayer1.ImageLocation);
+                run("scriptID", "6");
                 Assert.AreEqual(Path.Combine(assets, "clip.mp4"), show.mediaPlayer2.URL);
             }
             finally
