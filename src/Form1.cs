@@ -1012,8 +1012,7 @@ namespace StudioLive
                         int G = Convert.ToInt16(options[1]);
                         int B = Convert.ToInt16(options[2]);
 
-                        System.Drawing.Color color = new Color();
-                        color = System.Drawing.Color.FromArgb(255, R, G, B);
+                        System.Drawing.Color color = System.Drawing.Color.FromArgb(255, R, G, B);
 
                         runColor(color);
                         break;
