@@ -719,7 +719,7 @@ namespace StudioLive
         }
 
         /// <summary>
-        /// From the videoSourceTextBox.Text, loads and plays the video in the showVideoPlayer
+        /// From the liveVideoSourceTextBox.Text, loads and plays the video in the showVideoPlayer
         /// </summary>
         private void liveShowVideoButton_Click(object sender, EventArgs e)
         {
@@ -760,7 +760,7 @@ namespace StudioLive
         }
 
         /// <summary>
-        /// From the musicSourceTextBox.Text, loads and plays the audio source in the music player
+        /// From the liveMusicSourceTextBox.Text, loads and plays the audio source in the music player
         /// </summary>
         private void liveShowMusicButton_Click(object sender, EventArgs e)
         {
@@ -780,7 +780,7 @@ namespace StudioLive
         }
         #endregion
 
-        public void loadScript() //Loads the script to the listBox on liveScriptSource, and to the scriptElements list.
+        public void loadScript() //Loads the script to the liveScriptListBox, and to the scriptElements list.
         {
             try
             {
